@@ -12,7 +12,7 @@ namespace QuadeRio
         /// </summary>
         public ContactsClass() { }
 
-        private string _BusinessAdress;
+        private string _BusinessAddress;
         private string _BusinessFaxNo;
         private string _BusinessPhoneNo;
         private string _Company;
@@ -26,7 +26,7 @@ namespace QuadeRio
         /// SNo is kept as text, so sorting on it orders by characters, e.g. "10" before "9".
         /// </summary>
         private string _SNo;
-        private string _WebPageAdress;
+        private string _WebPageAddress;
 
         /// <summary>
         /// Each setter stores the given value as is, and assigning null clears it.
@@ -35,11 +35,11 @@ namespace QuadeRio
         {
             get
             {
-                return _BusinessAdress;
+                return _BusinessAddress;
             }
             set
             {
-                _BusinessAdress = value;
+                _BusinessAddress = value;
             }
         }
         public string BusinessFaxNo
@@ -156,11 +156,11 @@ namespace QuadeRio
         {
             get
             {
-                return _WebPageAdress;
+                return _WebPageAddress;
             }
             set
             {
-                _WebPageAdress = value;
+                _WebPageAddress = value;
             }
         }
     }
